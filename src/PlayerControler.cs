@@ -1,0 +1,11 @@
+using UnityEngine;
+
+public class PlayerControler : MonoBehaviour 
+{
+	public static PlayerControler instance;
+
+	void Awake () 
+	{
+		instance = this;
+	}
+}
